@@ -1,0 +1,41 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+public partial class _Default : System.Web.UI.Page 
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        SetPanel();
+    }
+
+    private void SetPanel()
+    {
+        pnl_FinishedUpload.Visible = false;
+        pnl_upload.Visible = false;
+
+        if (Request.QueryString["finishedfiles"] != null && Request.QueryString["finishedfiles"].Length > 0)
+        {
+            pnl_FinishedUpload.Visible = true;
+        }
+
+        else if (Request.QueryString["ID"] != null && Request.QueryString["ID"].Length > 0)
+        {
+            pnl_upload.Visible = true;
+        }
+        else
+        {
+            pnl_upload.Visible = true;
+
+        }       
+    }
+
+    protected void Button1_Click(object sender, EventArgs e)
+    {
+   
+    }
+}
