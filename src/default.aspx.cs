@@ -21,6 +21,7 @@ public partial class _Default : System.Web.UI.Page
         if (Request.QueryString["finishedfiles"] != null && Request.QueryString["finishedfiles"].Length > 0)
         {
             pnl_FinishedUpload.Visible = true;
+            lblFinishedFiles.Text = Server.HtmlEncode(Request.QueryString["finishedfiles"]);
         }
 
         else if (Request.QueryString["ID"] != null && Request.QueryString["ID"].Length > 0)
@@ -36,6 +37,17 @@ public partial class _Default : System.Web.UI.Page
 
     protected void Button1_Click(object sender, EventArgs e)
     {
-   
+        RenveBex.UploadStatus status = new RenveBex.UploadStatus();
+        status.TotalBytes = Request.ContentLength;
+        if (Request.QueryString["ID"] != null)
+            Application[Request.QueryString["ID"]] = status;
+        foreach (FileUpload upload in new[] { FileUpload1, FileUpload2, FileUpload3 })
+        {
+            if (!upload.HasFile) continue;
+            upload.SaveAs(MapPath("App_Data/" + upload.FileName));
+            status.BytesSaved += upload.PostedFile.ContentLength;
+            status.FinishedFiles.Add(upload.FileName);
+        }
+        Response.Redirect("default.aspx?finishedfiles=" + Server.UrlEncode(string.Join(", ", status.FinishedFiles)));
     }
 }
