@@ -17,9 +17,7 @@ public class UploadProcess : System.Web.Services.WebService
 
         try
         {            
-          Object tmpStatus = Application.Get(postID.ToString());
-
-          return (UploadStatus)tmpStatus;
+          return (UploadStatus)Application.Get(postID.ToString());
         }
         catch 
         {
